@@ -1,0 +1,40 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UI;
+
+namespace JSON
+{
+    public static class Extensions
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0;
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2655986, XrefRangeEnd = 2655988, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public static unsafe T Pop<T>(this Il2CppSystem.Collections.Generic.List<T> list)
+        {
+            IntPtr __arg0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(list);
+            // The method pointer comes from a store keyed by T, so each closed generic has its own
+            // MethodInfo; passing IntPtr.Zero as the instance matches a static call.
+            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)&__arg0, out var __exception);
+            // This must run before the result is converted, so a native exception surfaces instead
+            // of reading an invalid return value.
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result, false, true);
+        }
+
+        /// <summary>
+        /// One static Pointer field per T.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+    }
+}

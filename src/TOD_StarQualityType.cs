@@ -1,0 +1,9 @@
+/// <summary>
+/// Ordered low to high; inserting between existing values shifts meanings.
+/// </summary>
+public enum TOD_StarQualityType : int
+{
+    Low = 0,
+    Medium = 1,
+    High = 2,
+}
