@@ -43,7 +43,7 @@ public class ComponentHelpAttribute : BaseEditorExAttribute
 		IntPtr intPtr3 = default(IntPtr);
 		// Any failure in the native constructor is reported through intPtr3 and rethrown on the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 

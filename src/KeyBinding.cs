@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using System;
 using Il2CppInterop.Runtime.Runtime;
@@ -7,7 +6,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 using Facepunch;
-using Cursor = UnityEngine.Cursor;
 using Object = System.Object;
 public class KeyBinding : ListComponent<KeyBinding>
 {

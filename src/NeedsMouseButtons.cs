@@ -20,7 +20,7 @@ public class NeedsMouseButtons : ListComponent<NeedsMouseButtons>
 	{
 		IntPtr intPtr = default(IntPtr);
 		// IntPtr.Zero is passed as the target because the native method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyActive_Public_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyActive_Public_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool is read out of the boxed native result.
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
@@ -33,7 +33,7 @@ public class NeedsMouseButtons : ListComponent<NeedsMouseButtons>
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor on the object allocated by the chained constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

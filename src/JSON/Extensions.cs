@@ -1,12 +1,10 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 
 namespace JSON
@@ -29,12 +27,18 @@ namespace JSON
             return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result, false, true);
         }
 
+        static Extensions()
+        {
+            // No token is known for Pop, so the generic definition is found by name and signature.
+            NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "JSON", "Extensions"), true, "Pop", "T", "System.Collections.Generic.List<T>");
+        }
+
         /// <summary>
-        /// One static Pointer field per T.
+        /// One static Pointer field per T, holding Pop closed over T.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppGenericMethod(NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
         }
     }
 }

@@ -62,7 +62,7 @@ public abstract class Graphics : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
 		// Static method, so the instance pointer is zero and no argument block is passed.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		// Must run before the unbox below, so that a native failure throws instead of unboxing the
 		// result of a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -2,6 +2,10 @@ namespace Epic.OnlineServices;
 
 public abstract partial class Bindings : Il2CppSystem.Object
 {
+    public Bindings(nint pointer) : base(pointer)
+    {
+    }
+
     // Fields
     private static readonly nint NativeMethodInfoPtr_EOS_Achievements_AddNotifyAchievementsUnlocked_Internal_Static_UInt64_IntPtr_byref_AddNotifyAchievementsUnlockedOptionsInternal_IntPtr_OnAchievementsUnlockedCallbackInternal_0;
 

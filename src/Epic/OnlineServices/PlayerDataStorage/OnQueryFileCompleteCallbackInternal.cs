@@ -1,12 +1,9 @@
 using System;
 using Epic.OnlineServices.Platform;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Epic.OnlineServices;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Epic.OnlineServices.PlayerDataStorage;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace Epic.OnlineServices.PlayerDataStorage;
+
+public sealed class FileTransferProgressCallbackInfo : Il2CppSystem.ValueType
+{
+	public FileTransferProgressCallbackInfo(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+public class TOD_CycleParameters : Il2CppSystem.Object
+{
+	public TOD_CycleParameters(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

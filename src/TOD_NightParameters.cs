@@ -1,0 +1,9 @@
+using System;
+
+public class TOD_NightParameters : Il2CppSystem.Object
+{
+	public TOD_NightParameters(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

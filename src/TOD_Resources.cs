@@ -1,0 +1,10 @@
+using System;
+using UnityEngine;
+
+public class TOD_Resources : MonoBehaviour
+{
+	public TOD_Resources(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
