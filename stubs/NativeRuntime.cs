@@ -127,11 +127,11 @@ public static unsafe class Native
 	public static IntPtr DefineMethod(IntPtr klass, string name, string returnType, string[] argTypes, NativeBody body, bool isGeneric = false) =>
 		AddMethod(Class(klass), new NativeMethod { Name = name, ReturnType = returnType, ArgTypes = argTypes, Body = body, IsGeneric = isGeneric });
 
-	/// <summary>Declares, in a subclass, the override of a virtual method.</summary>
-	public static IntPtr DefineOverride(IntPtr klass, IntPtr baseMethod, NativeBody body)
+	/// <summary>Declares, in a subclass, the override of a virtual method, with its own token if it has one.</summary>
+	public static IntPtr DefineOverride(IntPtr klass, IntPtr baseMethod, NativeBody body, int token = 0)
 	{
 		NativeMethod b = Methods[baseMethod];
-		return AddMethod(Class(klass), new NativeMethod { Name = b.Name, ReturnType = b.ReturnType, ArgTypes = b.ArgTypes, Token = b.Token, Body = body, Overrides = baseMethod });
+		return AddMethod(Class(klass), new NativeMethod { Name = b.Name, ReturnType = b.ReturnType, ArgTypes = b.ArgTypes, Token = token, Body = body, Overrides = baseMethod });
 	}
 
 	/// <summary>Boxes a value as a native method returns it.</summary>
