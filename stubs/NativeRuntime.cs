@@ -19,7 +19,6 @@ internal sealed class NativeClass
 	public IntPtr StaticData;
 	public Action Initializer;
 	public bool Initialized;
-	public readonly List<NativeField> Fields = new();
 	public readonly List<NativeMethod> Methods = new();
 	public readonly Dictionary<string, IntPtr> Nested = new();
 }
@@ -109,7 +108,6 @@ public static unsafe class Native
 			field.Offset = c.Size;
 			c.Size += size;
 		}
-		c.Fields.Add(field);
 		return Register(Fields, field);
 	}
 
