@@ -13,8 +13,7 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed class CallerCountAttribute : Attribute
 	{
-		public CallerCountAttribute(int count) { Count = count; }
-		public int Count { get; }
+		public CallerCountAttribute(int count) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -27,8 +26,7 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All)]
 	public sealed class ObfuscatedNameAttribute : Attribute
 	{
-		public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
-		public string ObfuscatedName { get; }
+		public ObfuscatedNameAttribute(string obfuscatedName) { }
 	}
 }
 
