@@ -144,7 +144,7 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
-		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj?.Pointer ?? throw new NullReferenceException();
+		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj != null && obj.Pointer != IntPtr.Zero ? obj.Pointer : throw new NullReferenceException();
 
 		/// <summary>Turns a native result into T: a proxy, a string, or an unboxed value.</summary>
 		public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)

@@ -204,6 +204,8 @@ public unsafe class EosTests
 		LogMessage message = null;
 		Assert.Throws<NullReferenceException>(() => progress.Invoke(ref data));
 		Assert.Throws<NullReferenceException>(() => EOS.OnLogMessage(ref message));
+		var info = new FileTransferProgressCallbackInfo(Game.New(objectClass));
+		Assert.Throws<NullReferenceException>(() => new OnFileTransferProgressCallback(IntPtr.Zero).Invoke(ref info));
 		Assert.Empty(Game.TakeLog());
 	}
 
