@@ -58,7 +58,8 @@ public class EOS : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// One slot per native parameter, in declared order.
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(logMessage);
+		// LogMessage is a value type passed by ref: the slot holds the address of its unboxed data.
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(logMessage));
 		// Static method, so the instance pointer is zero.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLogMessage_Private_Static_Void_byref_LogMessage_0, IntPtr.Zero, (void**)arguments, out exception);
 		// Rethrows a native exception as a managed one, so callers see the failure here instead of

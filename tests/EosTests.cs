@@ -119,7 +119,7 @@ public unsafe class EosTests
 		Assert.StartsWith("Login@0 ", log[1]);
 		Assert.Equal("ticket-42", Game.Str(Arg(log[1], 0)));
 		Assert.Equal(login.Pointer, Arg(log[1], 1));
-		Assert.Equal(new[] { $"CreateUser@0 {token.Pointer} {create.Pointer}", $"AddAuthExpirationCallback@0 {expiration.Pointer}", $"OnLogMessage@0 {message.Pointer}", "Tick@0", "Shutdown@0" }, log.Skip(2));
+		Assert.Equal(new[] { $"CreateUser@0 {token.Pointer} {create.Pointer}", $"AddAuthExpirationCallback@0 {expiration.Pointer}", $"OnLogMessage@0 {IL2CPP.il2cpp_object_unbox(message.Pointer)}", "Tick@0", "Shutdown@0" }, log.Skip(2));
 
 		var thrown = Assert.Throws<Il2CppException>(() => EOS.Login("", login));
 		Assert.Equal("InvalidCredentials: empty login token", thrown.Message);
@@ -138,30 +138,31 @@ public unsafe class EosTests
 		progress.Invoke(ref progressData);
 		Assert.Equal(asyncResultClass, *(IntPtr*)progress.BeginInvoke(ref progressData, callback, state).Pointer);
 		progress.EndInvoke(ref progressData, async);
-		Expect("OnFileTransferProgressCallback", progress.Pointer, progressData.Pointer, callback, state, async);
+		Expect("OnFileTransferProgressCallback", progress.Pointer, IL2CPP.il2cpp_object_unbox(progressData.Pointer), callback, state, async);
 
 		var query = new OnQueryFileCompleteCallback(Game.New(objectClass));
 		var queryData = Proxy<QueryFileCallbackInfo>();
 		query.Invoke(ref queryData);
 		query.BeginInvoke(ref queryData, callback, state);
 		query.EndInvoke(ref queryData, async);
-		Expect("OnQueryFileCompleteCallback", query.Pointer, queryData.Pointer, callback, state, async);
+		Expect("OnQueryFileCompleteCallback", query.Pointer, IL2CPP.il2cpp_object_unbox(queryData.Pointer), callback, state, async);
 
 		var list = new OnQueryFileListCompleteCallback(Game.New(objectClass));
 		var listData = Proxy<QueryFileListCallbackInfo>();
 		list.Invoke(ref listData);
 		list.BeginInvoke(ref listData, callback, state);
 		list.EndInvoke(ref listData, async);
-		Expect("OnQueryFileListCompleteCallback", list.Pointer, listData.Pointer, callback, state, async);
+		Expect("OnQueryFileListCompleteCallback", list.Pointer, IL2CPP.il2cpp_object_unbox(listData.Pointer), callback, state, async);
 
 		var settings = new OnSetInputDeviceSettingsCallback(Game.New(objectClass));
 		var settingsData = new OnSetInputDeviceSettingsCallbackInfo();
 		settings.Invoke(ref settingsData);
 		settings.BeginInvoke(ref settingsData, callback, state);
 		settings.EndInvoke(ref settingsData, async);
-		Expect("OnSetInputDeviceSettingsCallback", settings.Pointer, settingsData.Pointer, callback, state, async);
+		Expect("OnSetInputDeviceSettingsCallback", settings.Pointer, IL2CPP.il2cpp_object_unbox(settingsData.Pointer), callback, state, async);
 	}
 
+	/// <summary>The data is a value type by ref, so each slot must hold the address of the unboxed value.</summary>
 	static void Expect(string name, IntPtr target, IntPtr data, Il2CppObjectBase callback, Il2CppObjectBase state, Il2CppObjectBase async) =>
 		Assert.Equal(new[]
 		{

@@ -35,7 +35,8 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		// Argument array for the runtime call, with one slot per native parameter in declaration
 		// order.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+		// The data is a value type passed by ref: the slot holds the address of its unboxed data.
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
 		// A native exception is returned in ret rather than thrown. This rethrows it as a managed
 		// exception.
@@ -50,7 +51,7 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		// Three slots: data, callback, state object. Only data must be non-null. Callback and
 		// object may be null and pass as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_FileTransferProgressCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
@@ -67,7 +68,7 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Two slots: data, then the async result from BeginInvoke, which may be null.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);

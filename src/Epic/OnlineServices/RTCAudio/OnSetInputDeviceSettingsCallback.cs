@@ -21,7 +21,8 @@ namespace Epic.OnlineServices.RTCAudio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+			// The data is a value type passed by ref: the slot holds the address of its unboxed data.
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			IL2CPP.il2cpp_runtime_invoke(OnSetInputDeviceSettingsCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Rethrows any exception the runtime reported through exc as a managed exception.
 			// Without this, failures inside the callback would be silently dropped.
@@ -35,7 +36,7 @@ namespace Epic.OnlineServices.RTCAudio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** ptr = stackalloc void*[3];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			// callback and @object may be null, because the plain conversion passes a zero pointer
 			// for them.
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -54,7 +55,7 @@ namespace Epic.OnlineServices.RTCAudio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** ptr = stackalloc void*[2];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IL2CPP.il2cpp_runtime_invoke(OnSetInputDeviceSettingsCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_OnSetInputDeviceSettingsCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -43,7 +43,8 @@ namespace Epic.OnlineServices.TitleStorage
             
             // One slot per native parameter, in declaration order.
             System.IntPtr* ret = stackalloc System.IntPtr[1];
-            ret[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+            // The data is a value type passed by ref: the slot holds the address of its unboxed data.
+            ret[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             System.IntPtr exc;
             System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_QueryFileListCallbackInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exc);
             // A native exception comes back through exc and is rethrown here as a managed
@@ -58,7 +59,7 @@ namespace Epic.OnlineServices.TitleStorage
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             System.IntPtr* ret = stackalloc System.IntPtr[3];
-            ret[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+            ret[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             // callback and object may be null. They are passed as a zero pointer instead of being
             // rejected.
             ret[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -78,7 +79,7 @@ namespace Epic.OnlineServices.TitleStorage
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             System.IntPtr* ret = stackalloc System.IntPtr[2];
-            ret[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+            ret[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             // result has no null check, so a null result reaches the native EndInvoke as a zero
             // pointer.
             ret[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
