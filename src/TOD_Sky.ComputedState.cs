@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using global::System;
+using System;
 using UnityEngine;
 
 public partial class TOD_Sky : MonoBehaviour
@@ -14,7 +13,7 @@ public partial class TOD_Sky : MonoBehaviour
         // The object pointer plus the field's byte offset from il2cpp_field_get_offset gives the
         // field's address. The NotNull variant throws instead of returning a null pointer, so a
         // wrapper whose native object is gone fails here before any dereference.
-        return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
+        return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
     }
 
     /// <summary>

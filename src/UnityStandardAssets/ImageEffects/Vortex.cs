@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
 namespace UnityStandardAssets.ImageEffects;
@@ -68,16 +67,16 @@ public class Vortex : ImageEffectBase
 	public unsafe void OnRenderImage(RenderTexture source, RenderTexture destination)
 	{
 		// Fails fast on a dead instance before the argument block is built.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// The two texture arguments use the conversion without NotNull, so a null texture reaches
 		// the native method as a null pointer instead of throwing here.
 		void** obj = stackalloc void*[2]
 		{
-			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source),
-			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)destination)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(source),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(destination)
 		};
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out intPtr);
 		// The runtime reports a native exception through intPtr, so it must be checked right after
 		// the call for a failure to surface as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -93,8 +92,7 @@ public class Vortex : ImageEffectBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vortex>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
