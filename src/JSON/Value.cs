@@ -96,14 +96,14 @@ public class Value : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Instance calls pass the native object pointer as the target and no argument array; a
 			// native exception is returned through the out pointer instead of being thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Converts a native exception, if one was reported, into a managed throw before the
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns its value type boxed; unboxing reads the raw enum from the
 			// box, so the managed ValueType must match the native enum's underlying size and
 			// layout.
-			return *(ValueType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(ValueType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -115,7 +115,7 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Str_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Str_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -144,11 +144,11 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Number_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Number_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The double comes back boxed and is read straight from the box; a null result here
 			// would fault rather than throw a managed exception.
-			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -160,9 +160,8 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Obj_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Object result;
 			// A zero pointer from the native getter maps to null instead of a wrapper around
 			// nothing.
@@ -172,7 +171,7 @@ public class Value : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Object>(intPtr3);
+				result = Il2CppObjectPool.Get<Object>(intPtr2);
 			}
 			return result;
 		}
@@ -197,9 +196,8 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Array_Public_get_Array_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Array_Public_get_Array_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Array result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -207,7 +205,7 @@ public class Value : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Array>(intPtr3);
+				result = Il2CppObjectPool.Get<Array>(intPtr2);
 			}
 			return result;
 		}
@@ -234,10 +232,10 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boolean_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boolean_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool is read as one byte from the box, matching the native bool layout.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -252,9 +250,8 @@ public class Value : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent_Public_get_Value_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent_Public_get_Value_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Value result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -262,7 +259,7 @@ public class Value : Il2CppSystem.Object
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Value>(intPtr3);
+				result = Il2CppObjectPool.Get<Value>(intPtr2);
 			}
 			return result;
 		}
@@ -336,7 +333,6 @@ public class Value : Il2CppSystem.Object
 		// Static operators pass a zero instance pointer because there is no target object.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Value_String_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Value result;
 		// The native conversion may return null; only a non-zero result is wrapped.
 		if (intPtr2 == IntPtr.Zero)
@@ -345,7 +341,7 @@ public class Value : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Value>(intPtr3);
+			result = Il2CppObjectPool.Get<Value>(intPtr2);
 		}
 		return result;
 	}
@@ -359,7 +355,6 @@ public class Value : Il2CppSystem.Object
 		*obj2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Object_0, IntPtr.Zero, (void**)obj2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Value result;
 		if (intPtr2 == IntPtr.Zero)
 		{
@@ -367,7 +362,7 @@ public class Value : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Value>(intPtr3);
+			result = Il2CppObjectPool.Get<Value>(intPtr2);
 		}
 		return result;
 	}
@@ -381,7 +376,6 @@ public class Value : Il2CppSystem.Object
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(array);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Array_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Value result;
 		if (intPtr2 == IntPtr.Zero)
 		{
@@ -389,7 +383,7 @@ public class Value : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Value>(intPtr3);
+			result = Il2CppObjectPool.Get<Value>(intPtr2);
 		}
 		return result;
 	}
@@ -402,7 +396,7 @@ public class Value : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The method is resolved against the object's runtime class first, so a native subclass
 		// override of ToString is the one that runs, not the base slot.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -474,13 +468,13 @@ public class Value : Il2CppSystem.Object
 			// Fields are reached by adding the runtime-reported offset to the object pointer; the
 			// offset is looked up on every access, so layout changes in the native class are
 			// picked up without recompiling.
-			IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
-			return *(ValueType*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
+			return *(ValueType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(ValueType*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField)) = value;
+			*(ValueType*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField)) = value;
 		}
 	}
 
@@ -489,10 +483,10 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Str_k__BackingField));
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Str_k__BackingField));
 			// The stored reference is converted to a managed string on each read, so every call
 			// allocates a new managed copy.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr2);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr2);
 		}
 		set
 		{
@@ -500,7 +494,7 @@ public class Value : Il2CppSystem.Object
 			// Reference fields must be written through the GC write barrier; a raw pointer store
 			// could let the collector miss the new reference and free the string while it is still
 			// held.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Str_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Str_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -509,13 +503,13 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Number_k__BackingField));
-			return *(double*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Number_k__BackingField));
+			return *(double*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(double*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Number_k__BackingField)) = value;
+			*(double*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Number_k__BackingField)) = value;
 		}
 	}
 
@@ -524,8 +518,8 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Obj_k__BackingField));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Obj_k__BackingField));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			Object result;
 			// A zero pointer means the native field is null; only a non-zero pointer is wrapped
 			// through the object pool, which can hand back an existing wrapper for the same native
@@ -545,7 +539,7 @@ public class Value : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Written with the write barrier for the same reason as the string field; a null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Obj_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Obj_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -554,8 +548,8 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Array_k__BackingField));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Array_k__BackingField));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			Array result;
 			if (intPtr3 == IntPtr.Zero)
 			{
@@ -571,7 +565,7 @@ public class Value : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier rule as the other reference fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Array_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Array_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -580,13 +574,13 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Boolean_k__BackingField));
-			return *(bool*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Boolean_k__BackingField));
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Boolean_k__BackingField)) = value;
+			*(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Boolean_k__BackingField)) = value;
 		}
 	}
 
@@ -595,8 +589,8 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parent_k__BackingField));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parent_k__BackingField));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			Value result;
 			if (intPtr3 == IntPtr.Zero)
 			{
@@ -613,7 +607,7 @@ public class Value : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Setting this field directly bypasses the native setter, so any bookkeeping the
 			// setter does on the parent link is skipped.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parent_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parent_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
