@@ -18,7 +18,7 @@ public class ImageEffectRedirect : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
 			// Read the raw object pointer held in the native field; zero means no effect is
 			// assigned and yields null.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			IImageEffect result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -63,8 +63,7 @@ public class ImageEffectRedirect : MonoBehaviour
 	{
 		IntPtr intPtr;
 		// The native constructor takes no arguments, so no argument array is passed.
-		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

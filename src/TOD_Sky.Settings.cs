@@ -18,7 +18,7 @@ public partial class TOD_Sky : MonoBehaviour
 			IntPtr intPtr;
 			// Static fields have no object base to add an offset to, so the runtime copies the
 			// stored reference into the local instead.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &intPtr);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<TOD_Sky> result;
 			// A zero pointer means the native list was never assigned or was cleared; callers must

@@ -130,9 +130,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 			// object; the pointer is then looked up again for the invoke itself.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null argument list is passed because the getter takes no parameters.
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonCloudColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonCloudColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is only stored in the out value; this line rethrows it on the
 			// managed side, so the unbox below never runs on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -148,9 +147,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -162,9 +160,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -176,9 +173,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -190,9 +186,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonHaloColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoonHaloColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -204,9 +199,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probe_Public_get_ReflectionProbe_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probe_Public_get_ReflectionProbe_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native side has no probe, and null is returned then;
 			// otherwise the pool returns a managed wrapper for that native object.
@@ -220,9 +214,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbeInstance_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbeInstance_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same null rule as Probe: a zero pointer gives null, so callers must check before
 			// use.
@@ -235,9 +228,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe UnityEngine.Rendering.SphericalHarmonicsL2 RenderToSphericalHarmonics()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderToSphericalHarmonics_Public_SphericalHarmonicsL2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderToSphericalHarmonics_Public_SphericalHarmonicsL2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Rendering.SphericalHarmonicsL2*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -261,11 +253,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void RenderToProbe()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Renders into the component's own probe; use RenderToCubemap to render into a
 		// caller-supplied texture.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderToProbe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderToProbe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -274,9 +265,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe bool ReflectionIsUpdating()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReflectionIsUpdating_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReflectionIsUpdating_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is unboxed from the returned object; the exception check above must run
 		// first, or a failed call would leave a zero pointer to unbox.
@@ -302,9 +292,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe UnityEngine.Color SampleSkyColor()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleSkyColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Returns a copied Color, the same way as the colour properties.
 		return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -315,9 +304,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe UnityEngine.Color SampleEquatorColor()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleEquatorColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleEquatorColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -327,11 +315,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateFog()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Refreshes fog from the current sky state; nothing is returned, so any failure shows up
 		// only as an exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -340,9 +327,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateAmbient()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAmbient_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAmbient_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -351,9 +337,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateReflection()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateReflection_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateReflection_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -361,11 +346,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void DelayReflectionUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Takes no arguments; it asks the native side to put off the next reflection update, with
 		// no return value to show whether it did.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayReflectionUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayReflectionUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -388,9 +372,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe string SaveParameters()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveParameters_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveParameters_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned native string is copied into a new managed string, so edits to the result
 		// do not reach the component.
@@ -402,12 +385,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateQualitySettings()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Private on the native side, like the other Update*Settings and shader update methods
 		// below; calling them out of their usual order can leave render state mixed between old
 		// and new values.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateQualitySettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateQualitySettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -416,10 +398,9 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateRenderSettings()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Takes no arguments and works only on the component's own state.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderSettings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -428,9 +409,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateShaderKeywords()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateShaderKeywords_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateShaderKeywords_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -439,11 +419,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void UpdateShaderProperties()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Updates shader values only; keyword changes go through UpdateShaderKeywords, so both may
 		// be needed after a settings change.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateShaderProperties_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateShaderProperties_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -452,11 +431,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void Initialize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Initialize and Cleanup are private native methods; pair them, since calling Initialize
 		// twice without Cleanup runs native setup again on objects that already exist.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -465,11 +443,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void Cleanup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// Releases what Initialize set up; the wrapper object stays usable for further calls
 		// afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -478,11 +455,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = null;
 		IntPtr exception;
 		// A Unity lifecycle method; calling it by hand runs the enable logic again outside Unity's
 		// own order.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -31,7 +31,7 @@ namespace Facepunch
                 bool value;
                 // The static field is copied into the local through its address, so the local's
                 // type has to match the size of the native field.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isRegistered, (void*)&value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isRegistered, &value);
                 return value;
             }
         }
@@ -61,10 +61,9 @@ namespace Facepunch
         public unsafe static void Register()
         {
             IntPtr exc;
-            void** param = null;
             // Register is static, so no instance pointer is passed, and it takes no arguments, so
             // the parameter array is null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_0, IntPtr.Zero, param, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             // Turns an exception thrown on the native side into a managed one; without this a
             // native failure would go unnoticed here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,22 +90,22 @@ namespace Facepunch
                 // Every access adds the native field offset to the object's base address and works
                 // on the native object in place. Writes are therefore visible to native code at
                 // once, and a wrapper over a null pointer throws instead of touching memory.
-                get  => *(UnityEngine.KeyCode*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localKey));
-                set => *(UnityEngine.KeyCode*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localKey)) = value;
+                get  => *(UnityEngine.KeyCode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localKey));
+                set => *(UnityEngine.KeyCode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localKey)) = value;
             }
 
             public unsafe bool isMouseButton 
             { 
                 // Reads and writes the native bool directly at its field offset, as localKey does.
-                get  => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMouseButton));
-                set => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMouseButton)) = value;
+                get  => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMouseButton));
+                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMouseButton)) = value;
             }
 
             public unsafe bool isFKey 
             { 
                 // Reads and writes the native bool directly at its field offset, as localKey does.
-                get  => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFKey));
-                set => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFKey)) = value;
+                get  => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFKey));
+                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isFKey)) = value;
             }
 
             static __c__DisplayClass1_0()
@@ -134,10 +133,9 @@ namespace Facepunch
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
                 // Runs the native constructor on the object just allocated; skipping it would
                 // leave the native fields unset.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -152,13 +150,12 @@ namespace Facepunch
                 // the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native invoke hands back the bool boxed as an object, so it is read by
                 // unboxing. The result is only dereferenced after the exception check above has
                 // passed.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -180,14 +177,14 @@ namespace Facepunch
             public unsafe float lastWheelValue 
             { 
                 // Float read and written in place at the native field offset.
-                get  => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue));
-                set => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue)) = value;
+                get  => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue));
+                set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue)) = value;
             }
 
             public unsafe float wheelValue 
             { 
-                get  => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue));
-                set => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue)) = value;
+                get  => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue));
+                set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue)) = value;
             }
 
             static __c__DisplayClass1_1()
@@ -211,8 +208,7 @@ namespace Facepunch
             public unsafe __c__DisplayClass1_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -224,11 +220,10 @@ namespace Facepunch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__1_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__1_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the native bool result once the exception check has passed.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
             
             // unsafe Void <Register>b__2()
@@ -240,8 +235,7 @@ namespace Facepunch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // The void method returns nothing useful; only the exception check matters.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -264,14 +258,14 @@ namespace Facepunch
             // Properties
             public unsafe float lastWheelValue 
             { 
-                get  => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue));
-                set => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue)) = value;
+                get  => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue));
+                set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastWheelValue)) = value;
             }
 
             public unsafe float wheelValue 
             { 
-                get  => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue));
-                set => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue)) = value;
+                get  => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue));
+                set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelValue)) = value;
             }
 
             static __c__DisplayClass1_2()
@@ -294,8 +288,7 @@ namespace Facepunch
             public unsafe __c__DisplayClass1_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_2>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -307,11 +300,10 @@ namespace Facepunch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the native bool result once the exception check has passed.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
             
             // unsafe Void <Register>b__4()
@@ -323,8 +315,7 @@ namespace Facepunch
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__4_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Register_b__4_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // The void method returns nothing useful; only the exception check matters.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }

@@ -45,7 +45,7 @@ namespace PokerEvaluator
                 System.IntPtr fieldValue = default(System.IntPtr);
                 // The runtime copies the field's object reference into the local, so the address
                 // of the local is passed in.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_flushes, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_flushes, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 // A zero reference means the native field is unset, and the getter returns null.
                 // Otherwise the pool supplies the wrapper, which can be a reused instance rather
@@ -67,7 +67,7 @@ namespace PokerEvaluator
             get
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_unique5, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_unique5, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(objectPointer);
             }
@@ -84,7 +84,7 @@ namespace PokerEvaluator
             get
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_products, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_products, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(objectPointer);
             }
@@ -101,7 +101,7 @@ namespace PokerEvaluator
             get
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_values, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_values, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(objectPointer);
             }
@@ -118,7 +118,7 @@ namespace PokerEvaluator
             get
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_primes, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_primes, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(objectPointer);
             }
@@ -139,7 +139,7 @@ namespace PokerEvaluator
             get
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_perm7, (void*) &fieldValue);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_perm7, &fieldValue);
                 System.IntPtr objectPointer = fieldValue;
                 return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(objectPointer);
             }

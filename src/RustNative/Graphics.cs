@@ -60,15 +60,14 @@ public abstract class Graphics : Il2CppSystem.Object
 	public unsafe static IntPtr GetRenderEventFunc()
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** intPtr2 = null;
 		// Static method, so the instance pointer is zero and no argument block is passed.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRenderEventFunc_Public_Static_IntPtr_0, IntPtr.Zero, null, out intPtr);
 		// Must run before the unbox below, so that a native failure throws instead of unboxing the
 		// result of a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The IntPtr result comes back boxed. Unboxing gives its storage, which is read as one
 		// pointer-sized value.
-		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	static Graphics()
