@@ -19,11 +19,10 @@ public partial class TOD_Sky : MonoBehaviour
 			// Static fields have no object base to add an offset to, so the runtime copies the
 			// stored reference into the local instead.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &intPtr);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<TOD_Sky> result;
 			// A zero pointer means the native list was never assigned or was cleared; callers must
 			// handle null before iterating.
-			if (intPtr2 == IntPtr.Zero)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -31,7 +30,7 @@ public partial class TOD_Sky : MonoBehaviour
 			{
 				// The pool hands back a managed wrapper for the existing native list. No new list
 				// is created, so changes made through it are seen by native code.
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TOD_Sky>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TOD_Sky>>(intPtr);
 			}
 			return result;
 		}
@@ -56,14 +55,12 @@ public partial class TOD_Sky : MonoBehaviour
 			// The offset is looked up from the field info on every access. The NotNull conversion
 			// requires a live native object behind this wrapper.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorSpace));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_ColorSpaceType*)(void*)intPtr2;
+			return *(TOD_ColorSpaceType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorSpace));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_ColorSpaceType*)(void*)intPtr2 = value;
+			*(TOD_ColorSpaceType*)intPtr = value;
 		}
 	}
 
@@ -72,14 +69,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorRange));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_ColorRangeType*)(void*)intPtr2;
+			return *(TOD_ColorRangeType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorRange));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_ColorRangeType*)(void*)intPtr2 = value;
+			*(TOD_ColorRangeType*)intPtr = value;
 		}
 	}
 
@@ -88,14 +83,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorOutput));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_ColorOutputType*)(void*)intPtr2;
+			return *(TOD_ColorOutputType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorOutput));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_ColorOutputType*)(void*)intPtr2 = value;
+			*(TOD_ColorOutputType*)intPtr = value;
 		}
 	}
 
@@ -104,14 +97,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkyQuality));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_SkyQualityType*)(void*)intPtr2;
+			return *(TOD_SkyQualityType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkyQuality));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_SkyQualityType*)(void*)intPtr2 = value;
+			*(TOD_SkyQualityType*)intPtr = value;
 		}
 	}
 
@@ -120,14 +111,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloudQuality));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_CloudQualityType*)(void*)intPtr2;
+			return *(TOD_CloudQualityType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloudQuality));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_CloudQualityType*)(void*)intPtr2 = value;
+			*(TOD_CloudQualityType*)intPtr = value;
 		}
 	}
 
@@ -136,14 +125,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshQuality));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_MeshQualityType*)(void*)intPtr2;
+			return *(TOD_MeshQualityType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MeshQuality));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_MeshQualityType*)(void*)intPtr2 = value;
+			*(TOD_MeshQualityType*)intPtr = value;
 		}
 	}
 
@@ -152,14 +139,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StarQuality));
-			IntPtr intPtr2 = intPtr;
-			return *(TOD_StarQualityType*)(void*)intPtr2;
+			return *(TOD_StarQualityType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StarQuality));
-			IntPtr intPtr2 = intPtr;
-			*(TOD_StarQualityType*)(void*)intPtr2 = value;
+			*(TOD_StarQualityType*)intPtr = value;
 		}
 	}
 
@@ -174,7 +159,7 @@ public partial class TOD_Sky : MonoBehaviour
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cycle));
 			// Dereferencing gives the address of the referenced object, not the object itself.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_CycleParameters result;
 			// An unassigned parameter block comes back as null, so callers must check before
 			// reading its members.
@@ -210,7 +195,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_World));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_WorldParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -235,7 +220,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Atmosphere));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_AtmosphereParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -260,7 +245,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Day));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_DayParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -285,7 +270,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Night));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_NightParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -310,7 +295,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sun));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_SunParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -335,7 +320,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Moon));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_MoonParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -360,7 +345,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stars));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_StarParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -385,7 +370,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Clouds));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_CloudParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -410,7 +395,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Light));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_LightParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -435,7 +420,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Fog));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_FogParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -460,7 +445,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ambient));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_AmbientParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -485,7 +470,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reflection));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_ReflectionParameters result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -513,16 +498,14 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Initialized_k__BackingField));
-			IntPtr intPtr2 = intPtr;
 			// The native field is read as a single byte interpreted as bool. Any non-zero byte
 			// reads as true.
-			return *(bool*)(void*)intPtr2;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Initialized_k__BackingField));
-			IntPtr intPtr2 = intPtr;
-			*(bool*)(void*)intPtr2 = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -536,7 +519,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Components_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_Components result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -565,7 +548,7 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Resources_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TOD_Resources result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -593,14 +576,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDay_k__BackingField));
-			IntPtr intPtr2 = intPtr;
-			return *(bool*)(void*)intPtr2;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDay_k__BackingField));
-			IntPtr intPtr2 = intPtr;
-			*(bool*)(void*)intPtr2 = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -613,14 +594,12 @@ public partial class TOD_Sky : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNight_k__BackingField));
-			IntPtr intPtr2 = intPtr;
-			return *(bool*)(void*)intPtr2;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNight_k__BackingField));
-			IntPtr intPtr2 = intPtr;
-			*(bool*)(void*)intPtr2 = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
