@@ -15,10 +15,10 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up at run time from the field info, so the managed layout
             // never has to match the native one. A zero pointer means the native field holds null.
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionCur));
+            IntPtr intPtr = *(IntPtr*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionCur));
             TOD_Sky.ReflectionProbeState result;
             if (intPtr == IntPtr.Zero)
             {
@@ -38,7 +38,7 @@ public partial class TOD_Sky : MonoBehaviour
             // Reference fields go through the GC write barrier instead of a raw pointer store, so
             // the collector sees the new reference. A null value is stored as a zero pointer,
             // which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionCur)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionCur)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -49,8 +49,8 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionSrc));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = *(IntPtr*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionSrc));
             TOD_Sky.ReflectionProbeState result;
             if (intPtr == IntPtr.Zero)
             {
@@ -65,7 +65,7 @@ public partial class TOD_Sky : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionSrc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionSrc)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -76,8 +76,8 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionDst));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = *(IntPtr*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionDst));
             TOD_Sky.ReflectionProbeState result;
             if (intPtr == IntPtr.Zero)
             {
@@ -92,7 +92,7 @@ public partial class TOD_Sky : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionDst)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_ReflectionDst)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -153,11 +153,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceLightUpdate));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceLightUpdate));
         }
         set
         {
-            *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceLightUpdate)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceLightUpdate)) = value;
         }
     }
 
@@ -165,11 +165,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceAmbientUpdate));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceAmbientUpdate));
         }
         set
         {
-            *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceAmbientUpdate)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceAmbientUpdate)) = value;
         }
     }
 
@@ -177,11 +177,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceReflectionUpdate));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceReflectionUpdate));
         }
         set
         {
-            *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceReflectionUpdate)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_timeSinceReflectionUpdate)) = value;
         }
     }
 
@@ -203,11 +203,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kBetaMie));
+            return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kBetaMie));
         }
         set
         {
-            *(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kBetaMie)) = value;
+            *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kBetaMie)) = value;
         }
     }
 
@@ -219,11 +219,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kSun));
+            return *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kSun));
         }
         set
         {
-            *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kSun)) = value;
+            *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kSun)) = value;
         }
     }
 
@@ -231,11 +231,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_k4PI));
+            return *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_k4PI));
         }
         set
         {
-            *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_k4PI)) = value;
+            *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_k4PI)) = value;
         }
     }
 
@@ -243,11 +243,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kRadius));
+            return *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kRadius));
         }
         set
         {
-            *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kRadius)) = value;
+            *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kRadius)) = value;
         }
     }
 
@@ -255,11 +255,11 @@ public partial class TOD_Sky : MonoBehaviour
     {
         get
         {
-            return *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kScale));
+            return *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kScale));
         }
         set
         {
-            *(Vector4*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kScale)) = value;
+            *(Vector4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.NativeFieldInfoPtr_kScale)) = value;
         }
     }
 
@@ -300,8 +300,8 @@ public partial class TOD_Sky : MonoBehaviour
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)num + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_Probe));
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_Probe));
                 ReflectionProbe result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -316,7 +316,7 @@ public partial class TOD_Sky : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_Probe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_Probe)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -324,8 +324,8 @@ public partial class TOD_Sky : MonoBehaviour
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = *(IntPtr*)((long)num + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeInstance));
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = *(IntPtr*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeInstance));
                 GameObject result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -340,7 +340,7 @@ public partial class TOD_Sky : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -352,11 +352,11 @@ public partial class TOD_Sky : MonoBehaviour
         {
             get
             {
-                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeRenderID));
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeRenderID));
             }
             set
             {
-                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeRenderID)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TOD_Sky.ReflectionProbeState.NativeFieldInfoPtr_ProbeRenderID)) = value;
             }
         }
 
