@@ -45,7 +45,7 @@ namespace Epic.OnlineServices.RTCAudio
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the runtime returned no async result, so null is returned
 			// instead of a wrapper.
-			return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
+			return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
 		}
 
 		[CallerCount(0)]

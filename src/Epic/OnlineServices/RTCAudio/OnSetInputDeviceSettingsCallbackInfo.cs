@@ -63,7 +63,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OnSetInputDeviceSettingsCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Zero means no caller data is stored, so null is returned rather than a wrapper.
-				return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 			[CallerCount(2)]
 			[CachedScanResults(RefRangeStart = 279836, RefRangeEnd = 279838, XrefRangeStart = 279836, XrefRangeEnd = 279838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -90,7 +90,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OnSetInputDeviceSettingsCallbackInfo.NativeMethodInfoPtr_get_RealDeviceId_Public_get_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Zero means no device id is stored, so null is returned rather than a wrapper.
-				return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Utf8String>(intPtr) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Utf8String>(intPtr) : null;
 			}
 			[CallerCount(91)]
 			[CachedScanResults(RefRangeStart = 389389, RefRangeEnd = 389480, XrefRangeStart = 389389, XrefRangeEnd = 389480, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -174,7 +174,7 @@ namespace Epic.OnlineServices.RTCAudio
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OnSetInputDeviceSettingsCallbackInfo.NativeFieldInfoPtr__ClientData_k__BackingField);
 				IntPtr intPtr = *(IntPtr*)fieldPtr.ToPointer();
-				return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 			set
 			{
@@ -193,7 +193,7 @@ namespace Epic.OnlineServices.RTCAudio
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OnSetInputDeviceSettingsCallbackInfo.NativeFieldInfoPtr__RealDeviceId_k__BackingField);
 				IntPtr intPtr = *(IntPtr*)fieldPtr.ToPointer();
 				// Zero means no device id is stored, so null is returned.
-				return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Utf8String>(intPtr) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Utf8String>(intPtr) : null;
 			}
 			set
 			{
