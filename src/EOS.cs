@@ -73,7 +73,7 @@ public class EOS : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAuthExpirationCallback_Public_Static_Void_OnAuthExpirationCallback_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -87,7 +87,7 @@ public class EOS : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		*arguments = IL2CPP.ManagedStringToIl2Cpp(steamLoginCredentialToken);
 		// The callback is passed as an object pointer; the native side is what invokes it later.
-		arguments[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Login_Public_Static_Void_String_OnLoginCallback_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -99,8 +99,8 @@ public class EOS : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Slot order must match the native signature: continuance token first, then the callback.
 		IntPtr* arguments = stackalloc IntPtr[2];
-		*arguments = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(token);
-		arguments[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(token);
+		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUser_Public_Static_Void_ContinuanceToken_OnCreateUserCallback_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -204,10 +204,9 @@ public class EOS : Il2CppSystem.Object
 		{
 			IntPtr result = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Interface, &result);
-			IntPtr value = result;
 			// A zero field value means no platform handle is stored and is returned as null;
 			// otherwise the pool supplies a managed wrapper for the native object.
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformInterface>(value);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatformInterface>(result);
 		}
 		set
 		{
@@ -235,9 +234,8 @@ public class EOS : Il2CppSystem.Object
 		{
 			IntPtr result = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_logWriter, &result);
-			IntPtr value = result;
 			// A zero field value means no writer is stored and is returned as null.
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.StreamWriter>(value);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.StreamWriter>(result);
 		}
 		set
 		{
