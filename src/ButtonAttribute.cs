@@ -36,15 +36,12 @@ public class ButtonAttribute : BaseEditorExAttribute
 		// A one-slot argument array on the stack; the native invoke takes each argument as a
 		// pointer-sized slot.
 		void** ptr = stackalloc void*[1];
-		IntPtr* intPtr = (IntPtr*)ptr;
-		IntPtr* intPtr2 = intPtr;
-		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(name);
-		intPtr = null;
-		IntPtr intPtr3 = default(IntPtr);
+		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr exception = default(IntPtr);
 		// The native constructor receives name as the single argument, already converted to a
 		// native string.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr3);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ButtonAttribute()

@@ -36,15 +36,12 @@ public class ComponentHelpAttribute : BaseEditorExAttribute
 	{
 		// The argument array holds a single slot, for the help text as a native string.
 		void** ptr = stackalloc void*[1];
-		IntPtr* intPtr = (IntPtr*)ptr;
-		IntPtr* intPtr2 = intPtr;
-		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(help);
-		intPtr = null;
-		IntPtr intPtr3 = default(IntPtr);
-		// Any failure in the native constructor is reported through intPtr3 and rethrown on the
+		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(help);
+		IntPtr exception = default(IntPtr);
+		// Any failure in the native constructor is reported through exception and rethrown on the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr3);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ComponentHelpAttribute()
