@@ -37,10 +37,10 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		IntPtr* ptr = stackalloc IntPtr[1];
 		// The data is a value type passed by ref: the slot holds the address of its unboxed data.
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-		// A native exception is returned in ret rather than thrown. This rethrows it as a managed
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		// A native exception is returned in exception rather than thrown. This rethrows it as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
 	[CallerCount(0)]
@@ -54,11 +54,11 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_FileTransferProgressCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_FileTransferProgressCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result means the native call returned null. Otherwise the pool hands back a
 		// managed wrapper for that pointer.
-		return (intPtr != 0L) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -70,8 +70,8 @@ public sealed class OnFileTransferProgressCallback : Il2CppSystem.MulticastDeleg
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_FileTransferProgressCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static OnFileTransferProgressCallback()

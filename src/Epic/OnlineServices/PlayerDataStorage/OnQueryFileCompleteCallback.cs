@@ -36,10 +36,10 @@ public sealed class OnQueryFileCompleteCallback : Il2CppSystem.MulticastDelegate
 		IntPtr* ptr = stackalloc IntPtr[1];
 		// The data is a value type passed by ref: the slot holds the address of its unboxed data.
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_QueryFileCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_QueryFileCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
 		// Turns an exception raised on the native side into a managed throw after the call
 		// returns.
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
 	[CallerCount(0)]
@@ -52,11 +52,11 @@ public sealed class OnQueryFileCompleteCallback : Il2CppSystem.MulticastDelegate
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_QueryFileCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_QueryFileCallbackInfo_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer maps to null. Otherwise the pool supplies the managed wrapper for the
 		// returned object.
-		return (intPtr != 0L) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -68,8 +68,8 @@ public sealed class OnQueryFileCompleteCallback : Il2CppSystem.MulticastDelegate
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_QueryFileCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_QueryFileCallbackInfo_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static OnQueryFileCompleteCallback()
