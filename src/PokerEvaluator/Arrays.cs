@@ -46,11 +46,10 @@ namespace PokerEvaluator
                 // The runtime copies the field's object reference into the local, so the address
                 // of the local is passed in.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_flushes, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
                 // A zero reference means the native field is unset, and the getter returns null.
                 // Otherwise the pool supplies the wrapper, which can be a reused instance rather
                 // than a fresh one.
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(fieldValue);
             }
             set
             {
@@ -68,8 +67,7 @@ namespace PokerEvaluator
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_unique5, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(fieldValue);
             }
             set
             {
@@ -85,8 +83,7 @@ namespace PokerEvaluator
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_products, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(fieldValue);
             }
             set
             {
@@ -102,8 +99,7 @@ namespace PokerEvaluator
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_values, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.UInt16>>(fieldValue);
             }
             set
             {
@@ -119,8 +115,7 @@ namespace PokerEvaluator
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_primes, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Int32>>(fieldValue);
             }
             set
             {
@@ -140,8 +135,7 @@ namespace PokerEvaluator
             {
                 System.IntPtr fieldValue = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_perm7, &fieldValue);
-                System.IntPtr objectPointer = fieldValue;
-                return (objectPointer == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(objectPointer);
+                return (fieldValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObjectBase>(fieldValue);
             }
             set
             {
